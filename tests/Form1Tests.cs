@@ -27,16 +27,23 @@ namespace SEARCHER.Tests
         {
             var log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
-            act();
-            var clock = Stopwatch.StartNew();
-            while (clock.ElapsedMilliseconds < waitMs)
+            try
             {
-                var lines = File.ReadAllLines(log);
-                if (lines.Length > 0)
-                    return lines[0];
-                System.Threading.Thread.Sleep(50);
+                act();
+                var clock = Stopwatch.StartNew();
+                while (clock.ElapsedMilliseconds < waitMs)
+                {
+                    var lines = File.ReadAllLines(log);
+                    if (lines.Length > 0)
+                        return lines[0];
+                    System.Threading.Thread.Sleep(50);
+                }
+                return null;
             }
-            return null;
+            finally
+            {
+                File.Delete(log);
+            }
         }
 
         // Raises a control's event as the control itself does, through its protected On method.
@@ -90,7 +97,7 @@ namespace SEARCHER.Tests
         }
 
         [Fact]
-        public void ButtonOpensEachLocationsSearchWithTheEscapedQuery()
+        public void ButtonOpensEachLocationsSearchWithTheEscapedQueryOrTheBarePrefix()
         {
             var prefixes = new[]
             {
@@ -108,6 +115,8 @@ namespace SEARCHER.Tests
             };
             using (var form = Shown())
             {
+                // An empty box opens the bare prefix.
+                Assert.Equal(prefixes[0], Opened(form.Button1.PerformClick));
                 form.SearchInputBox.Text = "cats & dogs #1";
                 for (int i = 0; i < prefixes.Length; i++)
                 {
@@ -128,13 +137,6 @@ namespace SEARCHER.Tests
                 Assert.Equal("https://duckduckgo.com/?q=cats%20%26%20dogs%20%231",
                     Opened(() => Raise(form.SearchInputBox, "OnKeyDown", new KeyEventArgs(Keys.Enter))));
             }
-        }
-
-        [Fact]
-        public void EmptyQueryOpensTheBarePrefix()
-        {
-            using (var form = Shown())
-                Assert.Equal("https://drive.google.com/drive/search?q=", Opened(form.Button1.PerformClick));
         }
 
         [Fact]

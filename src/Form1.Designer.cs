@@ -8,7 +8,7 @@ namespace SEARCHER
         internal System.Windows.Forms.TextBox SearchInputBox;
         internal System.Windows.Forms.Label Label1;
         internal System.Windows.Forms.MenuStrip MenuStrip1;
-        internal System.Windows.Forms.ToolStripMenuItem AefToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem MainToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem;
         internal System.Windows.Forms.ComboBox SearchChoice;
@@ -41,7 +41,7 @@ namespace SEARCHER
             this.SearchInputBox = new System.Windows.Forms.TextBox();
             this.Label1 = new System.Windows.Forms.Label();
             this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.AefToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MainToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.SearchChoice = new System.Windows.Forms.ComboBox();
@@ -145,7 +145,7 @@ namespace SEARCHER
             // 
             this.MenuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.AefToolStripMenuItem});
+            this.MainToolStripMenuItem});
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
             this.MenuStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
@@ -153,14 +153,14 @@ namespace SEARCHER
             this.MenuStrip1.TabIndex = 3;
             this.MenuStrip1.Text = "MenuStrip1";
             // 
-            // AefToolStripMenuItem
+            // MainToolStripMenuItem
             // 
-            this.AefToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MainToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.AboutToolStripMenuItem,
             this.ExitToolStripMenuItem});
-            this.AefToolStripMenuItem.Name = "AefToolStripMenuItem";
-            this.AefToolStripMenuItem.Size = new System.Drawing.Size(54, 24);
-            this.AefToolStripMenuItem.Text = "Main";
+            this.MainToolStripMenuItem.Name = "MainToolStripMenuItem";
+            this.MainToolStripMenuItem.Size = new System.Drawing.Size(54, 24);
+            this.MainToolStripMenuItem.Text = "Main";
             // 
             // AboutToolStripMenuItem
             // 

@@ -58,17 +58,17 @@ namespace SEARCHER
                     // value; an empty box yields the bare prefix URL. SearchService is only set
                     // for indices 0 to 10, so a combo item added past 10 reuses whatever prefix
                     // the previous search left, or null on the first search.
-                    var withBlock = new ProcessStartInfo(SearchService + Uri.EscapeDataString(textInput ?? string.Empty));
+                    var startInfo = new ProcessStartInfo(SearchService + Uri.EscapeDataString(textInput ?? string.Empty));
                     try
                     {
-                        Process.Start(withBlock);
+                        Process.Start(startInfo);
                     }
                     catch (Exception ex)
                     {
                         // If the shell cannot open the URL with the default handler, the same URL
                         // is passed to Internet Explorer; a failure there is not caught and
                         // propagates out of the handler.
-                        Process.Start("iexplore.exe", withBlock.FileName);
+                        Process.Start("iexplore.exe", startInfo.FileName);
                     }
                 }
             }
@@ -103,14 +103,14 @@ namespace SEARCHER
                 // Same URL building as the Enter-key path; both lists must stay in step with the
                 // order of SearchChoice.Items in the designer, since the prefix is chosen by
                 // index, not by item text.
-                var withBlock = new ProcessStartInfo(SearchService + Uri.EscapeDataString(textInput ?? string.Empty));
+                var startInfo = new ProcessStartInfo(SearchService + Uri.EscapeDataString(textInput ?? string.Empty));
                 try
                 {
-                    Process.Start(withBlock);
+                    Process.Start(startInfo);
                 }
                 catch (Exception ex)
                 {
-                    Process.Start("iexplore.exe", withBlock.FileName);
+                    Process.Start("iexplore.exe", startInfo.FileName);
                 }
             }
         }
@@ -135,14 +135,14 @@ namespace SEARCHER
             {
                 // Fixed link opened the same way as searches, with the same Internet Explorer
                 // fallback.
-                var withBlock = new ProcessStartInfo("https://restoreprivacy.com");
+                var startInfo = new ProcessStartInfo("https://restoreprivacy.com");
                 try
                 {
-                    Process.Start(withBlock);
+                    Process.Start(startInfo);
                 }
                 catch (Exception ex)
                 {
-                    Process.Start("iexplore.exe", withBlock.FileName);
+                    Process.Start("iexplore.exe", startInfo.FileName);
                 }
             }
         }
@@ -150,14 +150,14 @@ namespace SEARCHER
         private void Link1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 {
             {
-                var withBlock = new ProcessStartInfo("https://www.privacytools.io");
+                var startInfo = new ProcessStartInfo("https://www.privacytools.io");
                 try
                 {
-                    Process.Start(withBlock);
+                    Process.Start(startInfo);
                 }
                 catch (Exception ex)
                 {
-                    Process.Start("iexplore.exe", withBlock.FileName);
+                    Process.Start("iexplore.exe", startInfo.FileName);
                 }
             }
         }

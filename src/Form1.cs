@@ -1,8 +1,5 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Windows;
 using System.Windows.Forms;
 
 namespace SEARCHER

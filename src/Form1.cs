@@ -60,7 +60,7 @@ namespace SEARCHER
                     {
                         Process.Start(startInfo);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         // If the shell cannot open the URL with the default handler, the same URL
                         // is passed to Internet Explorer; a failure there is not caught and
@@ -105,7 +105,7 @@ namespace SEARCHER
                 {
                     Process.Start(startInfo);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Process.Start("iexplore.exe", startInfo.FileName);
                 }
@@ -137,7 +137,7 @@ namespace SEARCHER
                 {
                     Process.Start(startInfo);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Process.Start("iexplore.exe", startInfo.FileName);
                 }
@@ -152,7 +152,7 @@ namespace SEARCHER
                 {
                     Process.Start(startInfo);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     Process.Start("iexplore.exe", startInfo.FileName);
                 }
